@@ -129,6 +129,64 @@ namespace BioBridgeSDK {
         #endregion
     }
     
+    /// CoClass interface BioBridgeSDKX
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.GuidAttribute("C1340A2B-A7BD-4DE3-B271-86EF3EC9C441")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(BioBridgeSDKXClass))]
+    public interface BioBridgeSDKX : IBioBridgeSDKX, IBioBridgeSDKXEvents_Event {
+    }
+    
+    /// Event interface IBioBridgeSDKXEvents_Event
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(IBioBridgeSDKXEvents), typeof(IBioBridgeSDKXEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IBioBridgeSDKXEvents_Event {
+        #region Events
+
+        /// Event OnActivate
+        event IBioBridgeSDKXEvents_OnActivateEventHandler OnActivate;
+
+        /// Event OnClick
+        event IBioBridgeSDKXEvents_OnClickEventHandler OnClick;
+
+        /// Event OnCreate
+        event IBioBridgeSDKXEvents_OnCreateEventHandler OnCreate;
+
+        /// Event OnDblClick
+        event IBioBridgeSDKXEvents_OnDblClickEventHandler OnDblClick;
+
+        /// Event OnDestroy
+        event IBioBridgeSDKXEvents_OnDestroyEventHandler OnDestroy;
+
+        /// Event OnDeactivate
+        event IBioBridgeSDKXEvents_OnDeactivateEventHandler OnDeactivate;
+
+        /// Event OnKeyPress
+        event IBioBridgeSDKXEvents_OnKeyPressEventHandler OnKeyPress;
+
+        /// Event OnPaint
+        event IBioBridgeSDKXEvents_OnPaintEventHandler OnPaint;
+
+        /// Event OnConnected
+        event IBioBridgeSDKXEvents_OnConnectedEventHandler OnConnected;
+
+        /// Event OnAttTransaction
+        event IBioBridgeSDKXEvents_OnAttTransactionEventHandler OnAttTransaction;
+
+        /// Event OnDisConnected
+        event IBioBridgeSDKXEvents_OnDisConnectedEventHandler OnDisConnected;
+
+        /// Event OnDoor
+        event IBioBridgeSDKXEvents_OnDoorEventHandler OnDoor;
+
+        /// Event OnFinger
+        event IBioBridgeSDKXEvents_OnFingerEventHandler OnFinger;
+
+        /// Event OnAlarm
+        event IBioBridgeSDKXEvents_OnAlarmEventHandler OnAlarm;
+
+        #endregion
+    }
+    
     /// CoClass BioBridgeSDKXClass
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("17972781-9772-44F7-9255-E1E70418DA5C")]
@@ -192,6 +250,48 @@ namespace BioBridgeSDK {
         [System.Runtime.InteropServices.DispId(219)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int DisConnect();
+
+        /// Event OnActivate
+        public virtual extern event IBioBridgeSDKXEvents_OnActivateEventHandler OnActivate;
+
+        /// Event OnClick
+        public virtual extern event IBioBridgeSDKXEvents_OnClickEventHandler OnClick;
+
+        /// Event OnCreate
+        public virtual extern event IBioBridgeSDKXEvents_OnCreateEventHandler OnCreate;
+
+        /// Event OnDblClick
+        public virtual extern event IBioBridgeSDKXEvents_OnDblClickEventHandler OnDblClick;
+
+        /// Event OnDestroy
+        public virtual extern event IBioBridgeSDKXEvents_OnDestroyEventHandler OnDestroy;
+
+        /// Event OnDeactivate
+        public virtual extern event IBioBridgeSDKXEvents_OnDeactivateEventHandler OnDeactivate;
+
+        /// Event OnKeyPress
+        public virtual extern event IBioBridgeSDKXEvents_OnKeyPressEventHandler OnKeyPress;
+
+        /// Event OnPaint
+        public virtual extern event IBioBridgeSDKXEvents_OnPaintEventHandler OnPaint;
+
+        /// Event OnConnected
+        public virtual extern event IBioBridgeSDKXEvents_OnConnectedEventHandler OnConnected;
+
+        /// Event OnAttTransaction
+        public virtual extern event IBioBridgeSDKXEvents_OnAttTransactionEventHandler OnAttTransaction;
+
+        /// Event OnDisConnected
+        public virtual extern event IBioBridgeSDKXEvents_OnDisConnectedEventHandler OnDisConnected;
+
+        /// Event OnDoor
+        public virtual extern event IBioBridgeSDKXEvents_OnDoorEventHandler OnDoor;
+
+        /// Event OnFinger
+        public virtual extern event IBioBridgeSDKXEvents_OnFingerEventHandler OnFinger;
+
+        /// Event OnAlarm
+        public virtual extern event IBioBridgeSDKXEvents_OnAlarmEventHandler OnAlarm;
     }
 
     /// <summary>

@@ -119,4 +119,115 @@ namespace BioBridgeSDK {
                 m_OnAlarmDelegate(a, b, c);
         }
     }
+    /// <summary>
+    /// Event provider that the runtime creates for IBioBridgeSDKXEvents_Event: each handler gets
+    /// its own sink, advised on the control's connection point, and its cookie is kept in the sink
+    /// so that removing the handler can unadvise it.
+    /// </summary>
+    internal sealed class IBioBridgeSDKXEvents_EventProvider : IBioBridgeSDKXEvents_Event {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer 
+            m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Collections.Generic.List<IBioBridgeSDKXEvents_SinkHelper> 
+            m_aEventSinkHelpers;
+        public IBioBridgeSDKXEvents_EventProvider(object a) {
+            m_ConnectionPointContainer = 
+                (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a;
+        }
+        /// <summary>
+        /// Asks the control for its connection point on the first subscription, creates a sink
+        /// with only the handler's field set, advises it and keeps the cookie in the sink.
+        /// </summary>
+        private void Add(System.Action<IBioBridgeSDKXEvents_SinkHelper> a) {
+            lock (this) {
+                if (m_ConnectionPoint == null) {
+                    System.Guid iid = typeof(IBioBridgeSDKXEvents).GUID;
+                    m_ConnectionPointContainer.FindConnectionPoint(ref iid, 
+                        out m_ConnectionPoint);
+                    m_aEventSinkHelpers = 
+                        new System.Collections.Generic.List<IBioBridgeSDKXEvents_SinkHelper>();
+                }
+                IBioBridgeSDKXEvents_SinkHelper sink = new IBioBridgeSDKXEvents_SinkHelper();
+                a(sink);
+                int cookie;
+                m_ConnectionPoint.Advise(sink, out cookie);
+                sink.m_dwCookie = cookie;
+                m_aEventSinkHelpers.Add(sink);
+            }
+        }
+        /// <summary>
+        /// Unadvises and drops the sink whose field holds the handler; a handler that was never
+        /// added is ignored.
+        /// </summary>
+        private void Remove(System.Func<IBioBridgeSDKXEvents_SinkHelper, System.Delegate> a, 
+            System.Delegate b) {
+            lock (this) {
+                if (m_aEventSinkHelpers == null)
+                    return;
+                foreach (IBioBridgeSDKXEvents_SinkHelper sink in m_aEventSinkHelpers) {
+                    if (a(sink) != null && a(sink).Equals(b)) {
+                        m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                        m_aEventSinkHelpers.Remove(sink);
+                        return;
+                    }
+                }
+            }
+        }
+        public event IBioBridgeSDKXEvents_OnActivateEventHandler OnActivate {
+            add { Add(sink => sink.m_OnActivateDelegate = value); }
+            remove { Remove(sink => sink.m_OnActivateDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnClickEventHandler OnClick {
+            add { Add(sink => sink.m_OnClickDelegate = value); }
+            remove { Remove(sink => sink.m_OnClickDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnCreateEventHandler OnCreate {
+            add { Add(sink => sink.m_OnCreateDelegate = value); }
+            remove { Remove(sink => sink.m_OnCreateDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnDblClickEventHandler OnDblClick {
+            add { Add(sink => sink.m_OnDblClickDelegate = value); }
+            remove { Remove(sink => sink.m_OnDblClickDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnDestroyEventHandler OnDestroy {
+            add { Add(sink => sink.m_OnDestroyDelegate = value); }
+            remove { Remove(sink => sink.m_OnDestroyDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnDeactivateEventHandler OnDeactivate {
+            add { Add(sink => sink.m_OnDeactivateDelegate = value); }
+            remove { Remove(sink => sink.m_OnDeactivateDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnKeyPressEventHandler OnKeyPress {
+            add { Add(sink => sink.m_OnKeyPressDelegate = value); }
+            remove { Remove(sink => sink.m_OnKeyPressDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnPaintEventHandler OnPaint {
+            add { Add(sink => sink.m_OnPaintDelegate = value); }
+            remove { Remove(sink => sink.m_OnPaintDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnConnectedEventHandler OnConnected {
+            add { Add(sink => sink.m_OnConnectedDelegate = value); }
+            remove { Remove(sink => sink.m_OnConnectedDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnAttTransactionEventHandler OnAttTransaction {
+            add { Add(sink => sink.m_OnAttTransactionDelegate = value); }
+            remove { Remove(sink => sink.m_OnAttTransactionDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnDisConnectedEventHandler OnDisConnected {
+            add { Add(sink => sink.m_OnDisConnectedDelegate = value); }
+            remove { Remove(sink => sink.m_OnDisConnectedDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnDoorEventHandler OnDoor {
+            add { Add(sink => sink.m_OnDoorDelegate = value); }
+            remove { Remove(sink => sink.m_OnDoorDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnFingerEventHandler OnFinger {
+            add { Add(sink => sink.m_OnFingerDelegate = value); }
+            remove { Remove(sink => sink.m_OnFingerDelegate, value); }
+        }
+        public event IBioBridgeSDKXEvents_OnAlarmEventHandler OnAlarm {
+            add { Add(sink => sink.m_OnAlarmDelegate = value); }
+            remove { Remove(sink => sink.m_OnAlarmDelegate, value); }
+        }
+    }
 }
