@@ -252,45 +252,59 @@ namespace BioBridgeSDK {
         public virtual extern int DisConnect();
 
         /// Event OnActivate
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnActivateEventHandler OnActivate;
 
         /// Event OnClick
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnClickEventHandler OnClick;
 
         /// Event OnCreate
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnCreateEventHandler OnCreate;
 
         /// Event OnDblClick
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnDblClickEventHandler OnDblClick;
 
         /// Event OnDestroy
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnDestroyEventHandler OnDestroy;
 
         /// Event OnDeactivate
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnDeactivateEventHandler OnDeactivate;
 
         /// Event OnKeyPress
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnKeyPressEventHandler OnKeyPress;
 
         /// Event OnPaint
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnPaintEventHandler OnPaint;
 
         /// Event OnConnected
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnConnectedEventHandler OnConnected;
 
         /// Event OnAttTransaction
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnAttTransactionEventHandler OnAttTransaction;
 
         /// Event OnDisConnected
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnDisConnectedEventHandler OnDisConnected;
 
         /// Event OnDoor
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnDoorEventHandler OnDoor;
 
         /// Event OnFinger
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnFingerEventHandler OnFinger;
 
         /// Event OnAlarm
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern event IBioBridgeSDKXEvents_OnAlarmEventHandler OnAlarm;
     }
 
