@@ -120,7 +120,7 @@ namespace BioBridgeSDK {
 
         /// Method GetSysOptions
         [System.Runtime.InteropServices.DispIdAttribute(218)]
-        bool GetSysOptions([System.Runtime.InteropServices.InAttribute()] int DevNo, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Options, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Value);
+        bool GetSysOptions([System.Runtime.InteropServices.InAttribute()] int DevNo, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Options, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Value);
 
         /// Method DisConnect
         [System.Runtime.InteropServices.DispIdAttribute(219)]
@@ -241,7 +241,7 @@ namespace BioBridgeSDK {
         /// </summary>
         [System.Runtime.InteropServices.DispId(218)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern bool GetSysOptions([System.Runtime.InteropServices.In()] int DevNo, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Options, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Value);
+        public virtual extern bool GetSysOptions([System.Runtime.InteropServices.In()] int DevNo, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Options, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Value);
 
         /// <summary>
         /// This takes no DevNo, unlike Connect_TCPIP and GetSysOptions, so it acts on whatever

@@ -21,6 +21,8 @@ public class InteropTests {
         string value = "";
         Assert.True(sdk.GetSysOptions(1, "Firmware", ref value));
         Assert.Equal("1.2", value);
+        foreach (System.Type control in new[] { typeof(IBioBridgeSDKX), typeof(BioBridgeSDKXClass) })
+            Assert.True(control.GetMethod("GetSysOptions").GetParameters()[2].IsOut, control + " must marshal Value back");
         Assert.Equal(0, sdk.DisConnect());
         Assert.Equal(new[] { "connected", "disconnected" }, seen);
     }
