@@ -78,9 +78,9 @@ namespace BioBridgeSDK {
         /// The key code is passed by ref, so a change the handler makes to it is seen by the
         /// caller.
         /// </summary>
-        public void OnKeyPress(ref short a) {
+        public void OnKeyPress(ref short Key) {
             if (m_OnKeyPressDelegate != null)
-                m_OnKeyPressDelegate(ref a);
+                m_OnKeyPressDelegate(ref Key);
         }
         public void OnPaint() {
             if (m_OnPaintDelegate != null)
@@ -94,29 +94,30 @@ namespace BioBridgeSDK {
         /// The eleven values are handed on in the same order they arrive; changing the order would
         /// give handlers the wrong fields.
         /// </summary>
-        public void OnAttTransaction(string a, int b, int c, int d, int e, 
-            int f, int g, int h, int i, int j, int k) {
+        public void OnAttTransaction(string EnrollNumber, int Valid, int AttSatus, 
+            int VerifyMode, int Year, int Month, int Day, int Hour, int Minute, int Second, int WorkCode) {
             // Each handler is read from its field twice, once for the null check and once for the
             // call, so clearing it from another thread in between would raise
             // NullReferenceException.
             if (m_OnAttTransactionDelegate != null)
-                m_OnAttTransactionDelegate(a, b, c, d, e, f, g, h, i, j, k);
+                m_OnAttTransactionDelegate(EnrollNumber, Valid, AttSatus, VerifyMode, Year, 
+                    Month, Day, Hour, Minute, Second, WorkCode);
         }
         public void OnDisConnected() {
             if (m_OnDisConnectedDelegate != null)
                 m_OnDisConnectedDelegate();
         }
-        public void OnDoor(int a) {
+        public void OnDoor(int EventType) {
             if (m_OnDoorDelegate != null)
-                m_OnDoorDelegate(a);
+                m_OnDoorDelegate(EventType);
         }
         public void OnFinger() {
             if (m_OnFingerDelegate != null)
                 m_OnFingerDelegate();
         }
-        public void OnAlarm(int a, int b, int c) {
+        public void OnAlarm(int AlarmType, int EnrollNo, int Verified) {
             if (m_OnAlarmDelegate != null)
-                m_OnAlarmDelegate(a, b, c);
+                m_OnAlarmDelegate(AlarmType, EnrollNo, Verified);
         }
     }
     /// <summary>
