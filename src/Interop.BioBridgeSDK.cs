@@ -131,15 +131,15 @@ namespace BioBridgeSDK {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private System.Collections.Generic.List<IBioBridgeSDKXEvents_SinkHelper> 
             m_aEventSinkHelpers;
-        public IBioBridgeSDKXEvents_EventProvider(object a) {
+        public IBioBridgeSDKXEvents_EventProvider(object control) {
             m_ConnectionPointContainer = 
-                (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a;
+                (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)control;
         }
         /// <summary>
         /// Asks the control for its connection point on the first subscription, creates a sink
         /// with only the handler's field set, advises it and keeps the cookie in the sink.
         /// </summary>
-        private void Add(System.Action<IBioBridgeSDKXEvents_SinkHelper> a) {
+        private void Add(System.Action<IBioBridgeSDKXEvents_SinkHelper> setHandler) {
             lock (this) {
                 if (m_ConnectionPoint == null) {
                     System.Guid iid = typeof(IBioBridgeSDKXEvents).GUID;
@@ -149,10 +149,8 @@ namespace BioBridgeSDK {
                         new System.Collections.Generic.List<IBioBridgeSDKXEvents_SinkHelper>();
                 }
                 IBioBridgeSDKXEvents_SinkHelper sink = new IBioBridgeSDKXEvents_SinkHelper();
-                a(sink);
-                int cookie;
-                m_ConnectionPoint.Advise(sink, out cookie);
-                sink.m_dwCookie = cookie;
+                setHandler(sink);
+                m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 m_aEventSinkHelpers.Add(sink);
             }
         }
@@ -160,13 +158,13 @@ namespace BioBridgeSDK {
         /// Unadvises and drops the sink whose field holds the handler; a handler that was never
         /// added is ignored.
         /// </summary>
-        private void Remove(System.Func<IBioBridgeSDKXEvents_SinkHelper, System.Delegate> a, 
-            System.Delegate b) {
+        private void Remove(System.Func<IBioBridgeSDKXEvents_SinkHelper, System.Delegate> getHandler, 
+            System.Delegate handler) {
             lock (this) {
                 if (m_aEventSinkHelpers == null)
                     return;
                 foreach (IBioBridgeSDKXEvents_SinkHelper sink in m_aEventSinkHelpers) {
-                    if (a(sink) != null && a(sink).Equals(b)) {
+                    if (getHandler(sink) != null && getHandler(sink).Equals(handler)) {
                         m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                         m_aEventSinkHelpers.Remove(sink);
                         return;
