@@ -60,7 +60,7 @@ namespace Stubs {
                 if (events == null) {
                     var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(
                         typeof(IBioBridgeSDKXEvents_Event), typeof(ComEventInterfaceAttribute));
-                    events = (IBioBridgeSDKXEvents_Event)Activator.CreateInstance(attribute.EventProvider, (object)this);
+                    events = (IBioBridgeSDKXEvents_Event)Activator.CreateInstance(attribute.EventProvider, this);
                 }
                 return events;
             }
