@@ -95,7 +95,8 @@ namespace BioBridgeSDK {
         /// give handlers the wrong fields.
         /// </summary>
         public void OnAttTransaction(string EnrollNumber, int Valid, int AttSatus, 
-            int VerifyMode, int Year, int Month, int Day, int Hour, int Minute, int Second, int WorkCode) {
+            int VerifyMode, int Year, int Month, int Day, int Hour, int Minute, 
+            int Second, int WorkCode) {
             // Each handler is read from its field twice, once for the null check and once for the
             // call, so clearing it from another thread in between would raise
             // NullReferenceException.
